@@ -1,0 +1,8 @@
+using Portable.Licensing;
+
+namespace INPUT.Lib.Common.Licensing;
+
+internal interface ILicensingService
+{
+    License LoadLicense(Stream licenseData);
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace INPUT.Common.Interfaces;
+
+public interface ITimeProvider
+{
+    DateTime UtcNow { get; }
+}

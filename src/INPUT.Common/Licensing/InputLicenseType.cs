@@ -1,0 +1,10 @@
+namespace INPUT.Common.Licensing;
+
+/// <summary>
+///     Types of INPUT licenses
+/// </summary>
+public enum InputLicenseType
+{
+    Trial,
+    Standard
+}

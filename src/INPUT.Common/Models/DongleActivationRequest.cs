@@ -1,0 +1,3 @@
+namespace INPUT.Common.Models;
+
+public record DongleActivationRequest(string OrderNumber, string EncryptedDongleData);
