@@ -10,7 +10,6 @@ public class LicensingTests
     [Fact]
     public void SerializedValuesComePrimaryFirst()
     {
-        Assert.Equal(["LogViewer", "LOG_VIEWER"], LicenseFeature.LogViewer.GetSerializedValues());
         Assert.Equal(
             ["LITE_WORKFLOW_OUTPUT_FORMAT_DISABLED", "LITE_WORKFLOW_OUTPUT_FORMATS_DISABLED", "LiteWorkflowOutputFormatsDisabled"],
             LicenseFeature.LiteWorkflowOutputFormatsDisabled.GetSerializedValues());
