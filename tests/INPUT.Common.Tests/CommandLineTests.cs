@@ -1,5 +1,3 @@
-using INPUT.Common;
-
 namespace INPUT.Common.Tests;
 
 public class CommandLineTests

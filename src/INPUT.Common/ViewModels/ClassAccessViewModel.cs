@@ -63,9 +63,9 @@ public class ClassAccessViewModel
     {
         get
         {
-            var dateTimes = new TimeData(_StartTime, _EndTime);
+            var timeData = new TimeData(_StartTime, _EndTime);
 
-            return $"{_StartTime.ToString("D", CultureInfo.InvariantCulture)} {dateTimes.StartTimeText}";
+            return $"{_StartTime.ToString("D", CultureInfo.InvariantCulture)} {timeData.StartTimeText}";
         }
     }
 
